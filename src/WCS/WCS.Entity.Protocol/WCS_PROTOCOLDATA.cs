@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace WCS.Entity.Protocol
+{
+    [DataContract]
+    public class WCS_PROTOCOLDATA
+    {
+    }
+}
