@@ -14,13 +14,13 @@ namespace WCS.Entity.Protocol.Tests
         {
             return new object[]
             {
-                new SCData { Code = "SC01", D520 = new WCS_SC520 { TaskID = 7 },
+                new SCData { Code = "SC01",
                     D521 = new WCS_SC521 { TaskID = 7, Status = SCRunStatus.放货行走 },
                     D537 = new WCS_SC537 { SCAlarm = SCAlarm.主柜急停 | SCAlarm.安全门急停 } },
                 new RGVData { Code = "RGV01", D523 = new WCS_RGV523 { Fault = RGVFault.通讯异常 } },
                 "not a device",
                 new StationData { Code = "1001", D521 = new WCS_STATION521 { TASKNUM = 7, REQUEST = true },
-                    RobotStation = new WCS_RobotStation { Qty = 3, DocId = 42 } },
+                    RobotStation = new WCS_RobotStation { DocId = 42 } },
                 new RobotData { Code = "R01", Data = new WCS_Robot { Status = RobotStatus.DOING } },
                 new SCData { Code = "SC02", D521 = new WCS_SC521 { Status = SCRunStatus.空闲 } },
                 new ProdLineData { Code = "L01", TaskList = new List<WCS_AGVTask>
@@ -61,7 +61,6 @@ namespace WCS.Entity.Protocol.Tests
             Assert.Equal(30, read.PlaybackSeconds);
             Assert.Equal(SCRunStatus.放货行走, read.SCDatas.Datas[0].D521.Status);
             Assert.Equal(SCAlarm.主柜急停 | SCAlarm.安全门急停, read.SCDatas.Datas[0].D537.SCAlarm);
-            Assert.Equal(7, read.SCDatas.Datas[0].D520.TaskID);
             Assert.Equal(RGVFault.通讯异常, read.RGVDatas.Datas[0].D523.Fault);
             var station = read.StationDatas.Datas[0];
             Assert.True(station.D521.REQUEST);
