@@ -3,10 +3,10 @@ namespace WCS.Entity.Protocol
 {
     public class WCS_MAPPINGENTRY
     {
-		[Key]
 		///<summary>
 		///映射项ID
 		///</summary>
+		[Key]
 		public int MEP_ID { get; set; }
 
 		///<summary>
@@ -14,20 +14,18 @@ namespace WCS.Entity.Protocol
 		///</summary>
 		public int MEP_MAPPINGNO { get; set; }
 
-		[Required]
-		[StringLength(50)]
-		
 		///<summary>
 		///映射项类型
 		///</summary>
-		public string MEP_MAPPINGTYPE { get; set; }
-
 		[Required]
 		[StringLength(50)]
-		
+		public string MEP_MAPPINGTYPE { get; set; }
+
 		///<summary>
 		///映射项名称
 		///</summary>
+		[Required]
+		[StringLength(50)]
 		public string MEP_MAPPINGCHNAME { get; set; }
 
 		///<summary>

@@ -63,10 +63,10 @@ namespace WCS.Entity.Protocol
 		/// </summary>
 		[IgnoreChanging]
 		float TotalKM{ get; set; }
-		[IgnoreChanging]
 		/// <summary>
 		///货物类型
 		/// </summary>
+		[IgnoreChanging]
 		Int16 GoodsType{ get; set; }
 		/// <summary>
 		///总运行时间
@@ -126,50 +126,50 @@ namespace WCS.Entity.Protocol
 		public Int16 Col{ get; set; }
 		[DataMember(Order = 22)]
 		public Int16 Layer{ get; set; }
-		[DataMember(Order = 23)]
 		/// <summary>
 		///成功完成的任务个数
 		/// </summary>
+		[DataMember(Order = 23)]
 		public int FinishedTask{ get; set; }
-		[DataMember(Order = 24)]
 		/// <summary>
 		///行走数据
 		/// </summary>
+		[DataMember(Order = 24)]
 		public int TravelPos{ get; set; }
-		[DataMember(Order = 25)]
 		/// <summary>
 		///升降数据
 		/// </summary>
+		[DataMember(Order = 25)]
 		public int LiftPos{ get; set; }
-		[DataMember(Order = 26)]
 		/// <summary>
 		///货叉数据
 		/// </summary>
+		[DataMember(Order = 26)]
 		public int ForkPos{ get; set; }
-		[DataMember(Order = 27)]
 		/// <summary>
 		///当前通道号
 		/// </summary>
+		[DataMember(Order = 27)]
 		public Int16 Tunnel{ get; set; }
-		[DataMember(Order = 28)]
 		/// <summary>
 		///交接站台号
 		/// </summary>
+		[DataMember(Order = 28)]
 		public Int16 Endnumber2{ get; set; }
-		[DataMember(Order = 29)]
 		/// <summary>
 		///总里程
 		/// </summary>
+		[DataMember(Order = 29)]
 		public float TotalKM{ get; set; }
-		[DataMember(Order = 30)]
 		/// <summary>
 		///货物类型
 		/// </summary>
+		[DataMember(Order = 30)]
 		public Int16 GoodsType{ get; set; }
-		[DataMember(Order = 31)]
 		/// <summary>
 		///总运行时间
 		/// </summary>
+		[DataMember(Order = 31)]
 		public float Runtime{ get; set; }
 	}
 }
